@@ -19,6 +19,7 @@ public class Store : MonoBehaviour {
 		GameObject.Find ("PopUpManager").GetComponent<PopUpManager> ().DisplayPopUp ();
 		GameObject.Find ("PopUpManager").GetComponent<PopUpManager> ().popUpHeadingText.text = "Congratulations";
 		GameObject.Find ("PopUpManager").GetComponent<PopUpManager> ().popUpMessageText.text = "You have earned 100 bucks";
+		PlayerPrefs.SetInt ("CurrentCash", PlayerPrefs.GetInt ("CurrentCash") + 100);
 		updateMyBucks ();
 	}
 	/// <summary>
