@@ -4,10 +4,8 @@ public class Store : MonoBehaviour {
 	public UnityEngine.UI.Text myBucksIndicator;
 	// Use this for initialization
 	void Start () {	
-		int playerCash;
 		// A missing "CurrentCash" key reads as 0, so a fresh install shows 0.
-		playerCash = PlayerPrefs.GetInt ("CurrentCash");
-		myBucksIndicator.text = "" + playerCash;
+		myBucksIndicator.text = "" + PlayerPrefs.GetInt ("CurrentCash");
 	}
 	
 	// Update is called once per frame
@@ -26,8 +24,6 @@ public class Store : MonoBehaviour {
 	/// Only rereads the saved balance and adds nothing itself.
 	/// </summary>
 	public void updateMyBucks(){
-		int playerCash;
-		playerCash = PlayerPrefs.GetInt ("CurrentCash");
-		myBucksIndicator.text = "" + playerCash;
+		myBucksIndicator.text = "" + PlayerPrefs.GetInt ("CurrentCash");
 	}
 }
